@@ -84,42 +84,77 @@ namespace GenericHid
             		kDeviceType8 = 8
         	};
         	/// <summary>
-        	/// Describes one table row. dev is the device type the row applies to, and cmdType is
-        	/// the text shown for it. byte_1 and byte_2 are the two bytes of the frame. async and
-        	/// receive_ans are flags read elsewhere.
+        	/// Reply status in byte 1 of the master's Input report: 1 no answer, 2 a backward frame in
+        	/// byte 2, 3 a framing error (more than one gear answered).
+        	/// </summary>
+        	enum TsysDALIFlag: byte
+        	{
+            		dlNoAnswer = 1,
+            		dlDataFinish = 2,
+            		dlFramingErr = 3
+        	};
+        	private const byte RESP_DALI_TIMEOUT = (byte)TsysDALIFlag.dlNoAnswer;
+        	private const byte RESP_DALI_BACKWARD_FRAME_RECEIVED = (byte)TsysDALIFlag.dlDataFinish;
+        	/// <summary>
+        	/// DALI queries sent by name, the same numbers as their rows in daliCmd.
+        	/// </summary>
+        	private const byte DALI_QUERY_STATUS = 144;
+        	private const byte DALI_QUERY_VERSION_NUMBER = 151;
+        	private const byte DALI_QUERY_DEVICE_TYPE = 153;
+        	/// <summary>
+        	/// Describes one table row. device_type is the device type the row applies to, and
+        	/// daliCommandName is the text shown for it. daliCommandAddr and daliCommandCode are the
+        	/// two bytes of the frame. daliValueExpected and daliResponseExpected are flags read
+        	/// elsewhere.
         	/// </summary>
         	private struct daliCmd_t
         	{
            		/// <summary>
-           		/// async and receive_ans default to false, so most rows pass only five arguments.
-           		/// receive_ans is set on the query rows. A struct constructor must assign every
-           		/// field before returning, so a new field also needs an assignment here.
+           		/// daliValueExpected and daliResponseExpected default to false, so most rows pass
+           		/// only five arguments. daliResponseExpected is set on the query rows. A struct
+           		/// constructor must assign every field before returning, so a new field also needs an
+           		/// assignment here.
            		/// </summary>
            		public daliCmd_t(DeviceType dev, int  type, string cmdType, byte byte_1, byte byte_2, bool async = false, bool receive_ans = false )
             		{
-              			this.dev = dev;
-                		this.type = type;
-                		this.cmdType = cmdType;
-                		this.byte_1 = byte_1;
-                		this.byte_2 = byte_2;
-                		this.async = async;
-                		this.receive_ans = receive_ans;
+              			this.device_type = dev;
+                		this.daliCommandNumber = type;
+                		this.daliCommandName = cmdType;
+                		this.daliCommandAddr = byte_1;
+                		this.daliCommandCode = byte_2;
+                		this.daliValueExpected = async;
+                		this.daliResponseExpected = receive_ans;
             		}
-            		public DeviceType dev;
-            		public int type;
-            		public string cmdType;
-            		public byte byte_1;
-            		public byte byte_2;
-            		public bool async;
-            		public bool receive_ans;
+            		public DeviceType device_type;
+            		public int daliCommandNumber;
+            		public string daliCommandName;
+            		public byte daliCommandAddr;
+            		public byte daliCommandCode;
+            		public bool daliValueExpected;
+            		public bool daliResponseExpected;
+            		/// <summary>
+            		/// Special commands are the rows 256 to 275, whose first byte is the command itself.
+            		/// </summary>
+            		public bool isSpecialCmd()
+            		{
+                		return daliCommandNumber >= 256 && daliCommandNumber <= 275;
+            		}
+            		/// <summary>
+            		/// Extended commands are the rows meant for one device type only.
+            		/// </summary>
+            		public bool isExtendedCmd()
+            		{
+                		return device_type != DeviceType.kDeviceTypeNone;
+            		}
         	};
 
         	/// <summary>
         	/// Each row's label starts with its type number padded to four characters, for example
-        	/// "16  " + "GO TO SCENE  0". Keep the prefix and type in step when adding rows. For
-        	/// types 0 to 255, byte_1 is 1 and byte_2 equals type. From 256 on, byte_1 holds the
-        	/// special command byte and byte_2 is 0 or 1. Those types no longer fit in a byte,
-        	/// which is why type is an int. The first row uses type 999 and bytes 0, 0, outside the
+        	/// "16  " + "GO TO SCENE  0". Keep the prefix and daliCommandNumber in step when adding
+        	/// rows. For numbers 0 to 255, daliCommandAddr is 1 and daliCommandCode equals the number.
+        	/// From 256 on, daliCommandAddr holds the special command byte and daliCommandCode is 0 or
+        	/// 1. Those numbers no longer fit in a byte, which is why daliCommandNumber is an int. The
+        	/// first row uses number 999 and bytes 0, 0, outside the
         	/// 0 to 275 numbering of the rest, and its label starts with "-" instead of a number.
         	/// </summary>
         	private daliCmd_t[] daliCmd = new daliCmd_t[]

@@ -820,6 +820,8 @@ namespace GenericHid
         // ******
         // Purpose: Marshal access to the form.
         // ******
+        private delegate void MarshalToForm(string action, string textToDisplay);
+
         private void MyMarshalToForm(string action, string textToDisplay)
         {
             // Invoke runs AccessForm on the thread that owns the form and waits for it to finish,
