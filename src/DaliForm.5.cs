@@ -526,6 +526,15 @@ namespace GenericHid
                             }
                         }
                     }
+                    // Extend Scan leaves the gears that have a short address as they are, so
+                    // numbering skips every address on which a gear answers.
+                    while(0xFF == v && DALI_Slave_numebr < 64)
+                    {
+                        WriteToDali_ReturnResponse((byte)((DALI_Slave_numebr << 1) | 1), 0x91, out DataRecept_H, out DataRecept_L);
+                        if(0x02 != DataRecept_L)
+                            break;
+                        DALI_Slave_numebr++;
+                    }
                     buffer1 = 0xB7;
                     // PROGRAM SHORT ADDRESS takes the address shifted left with bit 0 set. Unit 0
                     // is sent as 0x01, unit 5 as 0x0B and unit 63 as 0x7F.
