@@ -177,7 +177,7 @@ namespace GenericHid
                     daliCmdByte = (byte)((numericUpDownDaliCommandAddress.Value * 2) + 1);
                 }
 
-                UISendDaliData(daliCmd[index].daliResponseExpected, GetAddr(cmd), daliCmdByte);
+                UISendDaliData(daliCmd[index].daliResponseExpected, daliAddrByte, daliCmdByte);
             }
             // Then the 'extended' commands
             else if (cmd.isExtendedCmd())

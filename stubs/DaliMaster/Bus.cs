@@ -77,6 +77,13 @@ namespace DaliMaster
                 }
                 return null;
             }
+            if (dataByte >= 224 && dataByte <= 254)
+            {
+                // Application extended commands: only a gear enabled for their device type just
+                // before (ENABLE DEVICE TYPE) takes them, which these gears never are. The
+                // program's table sends them as unanswered, so they get no report.
+                return null;
+            }
             if (dataByte < Gear.FirstQuery)
             {
                 foreach (Gear gear in targets)
