@@ -12,12 +12,6 @@ namespace DaliForm.Tests
     /// </summary>
     public class ArcCmdTests
     {
-        private static void ShowTab(Window window, string page)
-        {
-            window.Control<TabControl>("tabControl").SelectedTab = window.Control<TabPage>(page);
-            Window.Pump(100);
-        }
-
         /// <summary>
         /// A channel's level as its bar (inverted), its text box and the colour box show it.
         /// </summary>
@@ -45,7 +39,7 @@ namespace DaliForm.Tests
             {
                 window.Send(0x05, 0x64);
                 window.Send(0x0B, 0x64);
-                ShowTab(window, "tabDali_ARC");
+                window.ShowTab("tabDali_ARC");
                 window.Control<NumericUpDown>("numericUpDown_Addr_ARC2").Value = 1;
                 window.Control<NumericUpDown>("numericUpDown_Addr_ARC3").Value = 4;
                 window.Control<CheckBox>("checkBox_group_ARC3").Checked = true;
@@ -69,7 +63,7 @@ namespace DaliForm.Tests
             using (var master = new Master("0", "1"))
             using (var window = new Window())
             {
-                ShowTab(window, "tabDali_ARC");
+                window.ShowTab("tabDali_ARC");
                 window.Control<NumericUpDown>("numericUpDown_Addr_ARC2").Value = 1;
                 window.Control<NumericUpDown>("numericUpDown_Addr_ARC3").Value = 7;
                 window.Scroll("vScrollBar_ARC3", 254 - 77);
@@ -107,7 +101,7 @@ namespace DaliForm.Tests
             using (new Master("0", "1", "2"))
             using (var window = new Window())
             {
-                ShowTab(window, "tabDali_ARC");
+                window.ShowTab("tabDali_ARC");
                 window.Control<NumericUpDown>("numericUpDown_Addr_ARC2").Value = 1;
                 window.Control<NumericUpDown>("numericUpDown_Addr_ARC3").Value = 2;
                 ColorDialog colorDialog = window.Get<ColorDialog>("colorDialog1");
@@ -131,7 +125,7 @@ namespace DaliForm.Tests
             using (var master = new Master("0", "1", "2"))
             using (var window = new Window())
             {
-                ShowTab(window, "tabDali_ARC");
+                window.ShowTab("tabDali_ARC");
                 window.Control<NumericUpDown>("numericUpDown_Addr_ARC2").Value = 1;
                 window.Control<NumericUpDown>("numericUpDown_Addr_ARC3").Value = 2;
                 window.Scroll("vScrollBarDemoSat", 50);
@@ -187,7 +181,7 @@ namespace DaliForm.Tests
             {
                 window.Send(0x07, 0x62);
                 window.Send(0x09, 0x62);
-                ShowTab(window, "tabDaliCmd");
+                window.ShowTab("tabDaliCmd");
 
                 window.Control<RadioButton>("radioButtonDaliAddress").Checked = true;
                 Assert.True(window.Control<NumericUpDown>("numericUpDownDaliCommandAddress").Enabled);
@@ -237,7 +231,7 @@ namespace DaliForm.Tests
             using (var master = new Master("-"))
             using (var window = new Window())
             {
-                ShowTab(window, "tabDaliCmd");
+                window.ShowTab("tabDaliCmd");
                 int before = master.Lines.Length;
                 Choose(window, "257 DATA TRANSFER REGISTER (DTR)");
                 window.Control<TextBox>("textBoxDaliCommandsValueHex").Text = "2A";

@@ -131,6 +131,15 @@ namespace DaliForm.Tests
             return typeof(GenericHid.DaliForm).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(Form, args);
         }
 
+        /// <summary>
+        /// Brings a tab page to the front, as a user does before using its controls.
+        /// </summary>
+        public void ShowTab(string page)
+        {
+            Control<TabControl>("tabControl").SelectedTab = Control<TabPage>(page);
+            Pump(100);
+        }
+
         public void Click(string button)
         {
             Control<Button>(button).PerformClick();
