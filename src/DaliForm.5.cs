@@ -574,7 +574,7 @@ namespace GenericHid
 
         /// <summary>
         /// Asks for confirmation, locks the controls that act on addresses, clears the query fields
-        /// and starts scanDevice on a worker thread.
+        /// and starts scanDevice once the click is handled.
         /// </summary>
         private void button3_Click(object sender, EventArgs e)
         {
@@ -611,15 +611,13 @@ namespace GenericHid
             Q_MSA.Text = "";
             Q_PF.Text = "";
 
-            // Repaints the form so the locked buttons and empty fields show before the worker
+            // Repaints the form so the locked buttons and empty fields show before the scan
             // starts.
             this.Update();
       
-            System.Threading.Thread workThread = new System.Threading.Thread(scanDevice);
-            // A background thread does not keep the process alive, so closing the window also ends
-            // a running scan.
-            workThread.IsBackground= true;
-            workThread.Start();
+            // The scan runs on the form's own thread: its LED, label and progress updates may not
+            // race the form's painting, which Mono's drawing library does not allow.
+            BeginInvoke(new MethodInvoker(scanDevice));
         }
 
         #endregion

@@ -6,7 +6,7 @@ namespace GenericHid {
     public partial class DaliForm : System.Windows.Forms.Form {
 
         /// <summary>
-        /// Scans all 64 short addresses one after another on a worker thread and marks each one
+        /// Scans all 64 short addresses one after another on the form's thread and marks each one
         /// that answers. When it finishes it brings back the buttons that button16_Click hid. Only
         /// addresses that answer here get led_flag set to true, and ledStatus ignores a click on
         /// any other address.
@@ -134,7 +134,7 @@ namespace GenericHid {
 
         /// <summary>
         /// Starts a fresh scan. Everything that refers to a selected unit is switched off and every
-        /// address is set back to "not found" before the worker thread starts.
+        /// address is set back to "not found" before the scan starts.
         /// </summary>
         private void button16_Click(object sender, EventArgs e) {
             scanDetectFg = false;
@@ -169,13 +169,13 @@ namespace GenericHid {
             Q_RS.Text = "";
             Q_MSA.Text = "";
             Q_PF.Text = "";
-            // Repaints the form now, before the 64 resets below and before the thread starts, so
+            // Repaints the form now, before the 64 resets below and before the scan starts, so
             // the hidden buttons and the 0% label show straight away.
             this.Update();
 
             // All 64 flags go false, so an address that stops answering cannot be selected after
-            // this scan. This reset runs before thread.Start(). If it ran afterwards, it could
-            // gray out hits the worker had already recorded.
+            // this scan. This reset runs before the scan starts. If it ran afterwards, it could
+            // gray out hits the scan had already recorded.
             led0.BackColor = Color.Gray; led_flag[0] = false; led0.Update();
             led1.BackColor = Color.Gray; led_flag[1] = false; led1.Update();
             led2.BackColor = Color.Gray; led_flag[2] = false; led2.Update();
@@ -246,13 +246,10 @@ namespace GenericHid {
             led62.BackColor = Color.Gray; led_flag[62] = false; led62.Update();
             led63.BackColor = Color.Gray; led_flag[63] = false; led63.Update();
 
-            // The scan runs off the click handler, so the handler returns while the 64 bus
-            // exchanges are still in progress.
-            System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(detectDevice));
-            // A background thread does not keep the process alive, so closing the window while a
-            // scan runs still ends the program.
-            thread.IsBackground = true;
-            thread.Start();
+            // The scan runs once the click handler has returned, on the form's own thread: its LED
+            // and progress updates may not race the form's painting, which Mono's drawing library
+            // does not allow.
+            BeginInvoke(new MethodInvoker(detectDevice));
         }
 
         /// <summary>

@@ -729,7 +729,7 @@ namespace GenericHid
 
     private void button17_Click_1(object sender, EventArgs e)
     {
-        // The flag, the cleared fields and the disabled buttons are all set before the thread
+        // The flag, the cleared fields and the disabled buttons are all set before the scan
         // starts, so nothing on the form can start a second operation during the scan.
         scanDetectFg = true;
         label89.Visible = true;
@@ -759,10 +759,8 @@ namespace GenericHid
         // Forces a repaint now, so the cleared fields and progress bar show before the scan
         // begins.
         this.Update();
-        Thread scanThread = new Thread(extendScanDevice);
-        // A background thread does not keep the process alive after the form closes.
-        scanThread.IsBackground = true;
-        scanThread.Start();
+        // The scan runs on the form's own thread, like Scan.
+        BeginInvoke(new MethodInvoker(extendScanDevice));
 
     }
 
