@@ -26,11 +26,6 @@ namespace DaliForm.Tests
             Assert.Equal(Color.FromArgb(255, level1, level2, level3).ToArgb(), window.Control<PictureBox>("pictureBoxColor").BackColor.ToArgb());
         }
 
-        private static int[] Levels(Window window, params int[] shortAddresses)
-        {
-            return shortAddresses.Select(window.Level).ToArray();
-        }
-
         [Fact]
         public void Arc_sliders_reach_their_gear_or_group_and_the_broadcast_bar_sets_all()
         {
@@ -47,11 +42,11 @@ namespace DaliForm.Tests
                 window.Scroll("vScrollBar_ARC1", 254 - 100);
                 window.Scroll("vScrollBar_ARC2", 254 - 50);
                 window.Scroll("vScrollBar_ARC3", 254 - 200);
-                Assert.Equal(new[] { 100, 50, 200, 200 }, Levels(window, 0, 1, 2, 5));
+                Assert.Equal(new[] { 100, 50, 200, 200 }, window.Levels(0, 1, 2, 5));
                 AssertChannels(window, 100, 50, 200);
 
                 window.Scroll("vScrollBar_ARC_BC", 254 - 30);
-                Assert.Equal(new[] { 30, 30, 30, 30 }, Levels(window, 0, 1, 2, 5));
+                Assert.Equal(new[] { 30, 30, 30, 30 }, window.Levels(0, 1, 2, 5));
                 Assert.Equal("30", window.Control<TextBox>("textBoxValue_ARC_BC").Text);
                 AssertChannels(window, 30, 30, 30);
             }
@@ -114,7 +109,7 @@ namespace DaliForm.Tests
 
                 window.Click("ColorDial");
                 Window.Until(() => window.Control<TextBox>("textBoxValue_ARC1").Text != "0", 5000, "the colour dialog");
-                Assert.Equal(new[] { 254, 128, 0 }, Levels(window, 0, 1, 2));
+                Assert.Equal(new[] { 254, 128, 0 }, window.Levels(0, 1, 2));
                 AssertChannels(window, 254, 128, 0);
             }
         }
@@ -153,7 +148,7 @@ namespace DaliForm.Tests
                     Assert.Equal(hues[step % 6], frames.Skip(step * 3).Take(3));
                 }
                 int[] last = frames.Skip(frames.Length - 3).Select(f => Convert.ToInt32(f.Substring(3), 16)).ToArray();
-                Assert.Equal(last, Levels(window, 0, 1, 2));
+                Assert.Equal(last, window.Levels(0, 1, 2));
                 AssertChannels(window, last[0], last[1], last[2]);
 
                 int after = master.Lines.Length;
@@ -188,7 +183,7 @@ namespace DaliForm.Tests
                 Choose(window, "6   RECALL MIN LEVEL");
                 Assert.False(window.Control<GroupBox>("groupBoxDaliCommandDataValue").Enabled);
                 window.Click("buttonDaliCommandsSend");
-                Assert.Equal(new[] { 1, 254, 254 }, Levels(window, 0, 3, 4));
+                Assert.Equal(new[] { 1, 254, 254 }, window.Levels(0, 3, 4));
                 Assert.Equal("1 6", window.Control<TextBox>("textBoxDaliCommandsSendDec").Text);
                 Assert.Equal("No Answer Expected", Response(window)[0]);
 
@@ -196,7 +191,7 @@ namespace DaliForm.Tests
                 window.Control<NumericUpDown>("numericUpDownDaliCommandGroup").Value = 2;
                 Choose(window, "0   OFF");
                 window.Click("buttonDaliCommandsSend");
-                Assert.Equal(new[] { 1, 0, 0 }, Levels(window, 0, 3, 4));
+                Assert.Equal(new[] { 1, 0, 0 }, window.Levels(0, 3, 4));
                 Assert.Equal("85 00", window.Control<TextBox>("textBoxDaliCommandsSendHex").Text);
 
                 window.Control<RadioButton>("radioButtonDaliAddressBroadcast").Checked = true;
@@ -205,7 +200,7 @@ namespace DaliForm.Tests
                 window.Scroll("hScrollBarDaliCommandsValue", 77);
                 Assert.Equal("4D", window.Control<TextBox>("textBoxDaliCommandsValueHex").Text);
                 window.Click("buttonDaliCommandsSend");
-                Assert.Equal(new[] { 77, 77, 77 }, Levels(window, 0, 3, 4));
+                Assert.Equal(new[] { 77, 77, 77 }, window.Levels(0, 3, 4));
                 Assert.Equal("FE 4D", window.Control<TextBox>("textBoxDaliCommandsSendHex").Text);
 
                 window.Control<RadioButton>("radioButtonDaliAddress").Checked = true;

@@ -41,7 +41,7 @@ namespace DaliForm.Tests
                 WaitForButtonsBack(window);
 
                 Assert.Equal("Found 4 devices altogether", window.LastMessage);
-                Assert.Equal(new[] { 254, 254, 254, 254, -1, -1 }, new[] { 0, 1, 2, 3, 5, 9 }.Select(window.Level));
+                Assert.Equal(new[] { 254, 254, 254, 254, -1, -1 }, window.Levels(0, 1, 2, 3, 5, 9));
                 Assert.All(Enumerable.Range(0, 4), n => Assert.Equal(Color.Green, Led(window, n)));
                 Assert.Equal(Color.Gray, Led(window, 4));
                 Assert.True(window.Control<Button>("button17").Enabled);
@@ -198,7 +198,7 @@ namespace DaliForm.Tests
                 Assert.Empty(master.FramesSince(before));
 
                 window.Click("button18");
-                Assert.Equal(new[] { -1, -1, -1 }, new[] { 0, 5, 63 }.Select(window.Level));
+                Assert.Equal(new[] { -1, -1, -1 }, window.Levels(0, 5, 63));
                 Assert.Equal(Tuple(2, 0xFF), window.Ask(0xFF, 150));
             }
         }
@@ -219,20 +219,20 @@ namespace DaliForm.Tests
 
                 broadcast.Checked = true;
                 window.Click("button7");
-                Assert.Equal(new[] { 1, 1, 1 }, Levels(window));
+                Assert.Equal(new[] { 1, 1, 1 }, window.Levels(0, 1, 2));
                 window.Click("button4");
-                Assert.All(Levels(window), level => Assert.True(level > 1));
+                Assert.All(window.Levels(0, 1, 2), level => Assert.True(level > 1));
                 window.Click("button14");
                 window.Click("button14");
                 window.Click("button6");
-                Assert.Equal(new[] { 254, 254, 254 }, Levels(window));
+                Assert.Equal(new[] { 254, 254, 254 }, window.Levels(0, 1, 2));
 
                 group.Checked = true;
                 window.Control<ComboBox>("comboBox1").SelectedIndex = 5;
                 window.Click("OFF");
-                Assert.Equal(new[] { 254, 0, 254 }, Levels(window));
+                Assert.Equal(new[] { 254, 0, 254 }, window.Levels(0, 1, 2));
                 window.Click("button13");
-                Assert.Equal(new[] { 254, 1, 254 }, Levels(window));
+                Assert.Equal(new[] { 254, 1, 254 }, window.Levels(0, 1, 2));
 
                 Select(window, 2);
                 window.Click("button5");
@@ -240,7 +240,7 @@ namespace DaliForm.Tests
                 Assert.True(window.Level(2) < 254);
                 window.Click("button7");
                 window.Click("button14");
-                Assert.Equal(new[] { 254, 1, 0 }, Levels(window));
+                Assert.Equal(new[] { 254, 1, 0 }, window.Levels(0, 1, 2));
             }
         }
 
@@ -260,12 +260,12 @@ namespace DaliForm.Tests
                 broadcast.Checked = true;
                 scene.SelectedIndex = 2;
                 window.Click("button15");
-                Assert.Equal(new[] { 100, 100 }, new[] { 0, 1 }.Select(window.Level));
+                Assert.Equal(new[] { 100, 100 }, window.Levels(0, 1));
 
                 auto.Checked = true;
                 Window.Until(() => scene.SelectedIndex == 4, 5000, "auto scenes to step to scene 3");
                 auto.Checked = false;
-                Assert.Equal(new[] { 50, 50 }, new[] { 0, 1 }.Select(window.Level));
+                Assert.Equal(new[] { 50, 50 }, window.Levels(0, 1));
 
                 broadcast.Checked = false;
                 auto.Checked = true;
@@ -285,7 +285,7 @@ namespace DaliForm.Tests
                 window.Control<ComboBox>("comboBox1").SelectedIndex = 2;
 
                 window.Click("button10");
-                Assert.Equal(new[] { 254, 127 }, new[] { 0, 1 }.Select(window.Level));
+                Assert.Equal(new[] { 254, 127 }, window.Levels(0, 1));
                 window.Control<RadioButton>("radioButton2").Checked = true;
                 window.Click("button9");
                 Assert.Equal(204, window.Level(1));
@@ -294,13 +294,8 @@ namespace DaliForm.Tests
                 Assert.Equal("10%", window.Control<TextBox>("textBox44").Text);
                 Assert.Equal(3, window.Level(1));
                 window.Click("button12");
-                Assert.Equal(new[] { 254, 254 }, new[] { 0, 1 }.Select(window.Level));
+                Assert.Equal(new[] { 254, 254 }, window.Levels(0, 1));
             }
-        }
-
-        private static int[] Levels(Window window)
-        {
-            return new[] { 0, 1, 2 }.Select(window.Level).ToArray();
         }
     }
 }

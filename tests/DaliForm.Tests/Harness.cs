@@ -186,6 +186,14 @@ namespace DaliForm.Tests
         }
 
         /// <summary>
+        /// The actual levels of the gears at these short addresses, -1 where none answers.
+        /// </summary>
+        public int[] Levels(params int[] shortAddresses)
+        {
+            return shortAddresses.Select(Level).ToArray();
+        }
+
+        /// <summary>
         /// Runs the window's messages for a while, as its message loop would.
         /// </summary>
         public static void Pump(int milliseconds)
