@@ -564,8 +564,20 @@ namespace GenericHid
             catch(Exception e)
             {
                 // Any exception from the bus writes or the control updates ends the scan. The
-                // controls locked at start are re-enabled only in the no-answer branch above.
+                // controls locked at start are given back as in the no-answer branch above, and
+                // TERMINATE goes out on a link searched for again, so a master that is gone is
+                // not written to.
                 DisplayException(Name, e);
+                button3.Enabled = true;
+                button17.Enabled = true;
+                button16.Enabled = true;
+                button16.Visible = true;
+                progressBar1.Visible = false;
+                label89.Visible = false;
+                label90.Visible = false;
+                label91.Visible = false;
+                CloseCommunications();
+                WriteToDali(0xA1,0x00);
             }
         }
         #endregion

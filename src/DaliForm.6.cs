@@ -32,8 +32,15 @@ namespace GenericHid {
                 label94.Text = progressBar2.Value.ToString() + "%";
 
                 // Every address gets command byte 145. Only the kind of reply matters here;
-                // recvData is not read.
-                WriteToDali_ReturnResponse(sendData, (byte)145, out recvData, out response);
+                // recvData is not read. An exception from the bus ends the scan, and the buttons
+                // below still come back.
+                try {
+                    WriteToDali_ReturnResponse(sendData, (byte)145, out recvData, out response);
+                }
+                catch (Exception e) {
+                    DisplayException(Name, e);
+                    break;
+                }
                 // Only a received backward frame marks a unit as present. A timeout or any other
                 // response leaves its button gray and its flag false from the reset in
                 // button16_Click.

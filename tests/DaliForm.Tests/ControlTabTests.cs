@@ -66,6 +66,31 @@ namespace DaliForm.Tests
         }
 
         [Fact]
+        public void Scan_and_addr_detect_cut_off_by_an_unplugged_master_give_the_controls_back()
+        {
+            foreach (string scan in new[] { "button3", "button16" })
+            {
+                var master = new Master("0", "1");
+                using (var window = new Window())
+                {
+                    // Unplugged before the window has looked again, so the scan writes to a
+                    // master that is gone.
+                    master.Dispose();
+                    window.Click(scan);
+                    WaitForButtonsBack(window);
+
+                    Assert.True(window.Control<Button>("button17").Visible && window.Control<Button>("button16").Visible);
+                    Assert.False(window.Control<ProgressBar>("progressBar1").Visible || window.Control<ProgressBar>("progressBar2").Visible);
+                    lock (window.Messages)
+                    {
+                        Assert.StartsWith("Exception:", window.Messages.Last());
+                        window.Messages.Clear();
+                    }
+                }
+            }
+        }
+
+        [Fact]
         public void Extend_scan_addresses_only_the_gears_without_a_short_address()
         {
             using (new Master("0", "1", "-", "-"))
