@@ -49,10 +49,14 @@ namespace GenericHid
                     textBox17.Text = "";
                     noAnswerFg = true;
                 }
-                // The reply to this query is never displayed. Only its flag counts toward
-                // noAnswerFg.
+                // The power-on level goes to the control that Save stores it from.
                 WriteToDali_ReturnResponse(Convert.ToByte(((Int16)numericUpDown2.Value << 1) | mask), 163, out resRead, out flagRead);
-                if (flagRead != (byte)TsysDALIFlag.dlDataFinish)
+                if (flagRead == (byte)TsysDALIFlag.dlDataFinish)
+                {
+                    numericUpDown3.Value = resRead;
+                    numericUpDown3.Update();
+                }
+                else
                 {
                     noAnswerFg = true;
                 }

@@ -255,6 +255,7 @@ namespace DaliForm.Tests
             using (new Master("6"))
             using (var window = new Window())
             {
+                Store(window, 0x0D, 120, 45);
                 Store(window, 0x0D, 100, 44);
                 Store(window, 0x0D, 240, 42);
                 Store(window, 0x0D, 10, 43);
@@ -277,7 +278,7 @@ namespace DaliForm.Tests
 
                 Assert.Null(window.LastMessage);
                 Assert.Equal("0X96", Text(window, "textBox17"));
-                Assert.Equal(new[] { 100, 10, 240, 3, 9 }, new[] { 4, 5, 6, 7, 8 }.Select(n => (int)window.Control<NumericUpDown>("numericUpDown" + n).Value));
+                Assert.Equal(new[] { 120, 100, 10, 240, 3, 9 }, new[] { 3, 4, 5, 6, 7, 8 }.Select(n => (int)window.Control<NumericUpDown>("numericUpDown" + n).Value));
                 Assert.Equal("0X5A", Text(window, "textBox18"));
                 Assert.Equal(random.Select(b => string.Format("0X{0:X2}", b)), new[] { "textBox19", "textBox20", "textBox21" }.Select(b => Text(window, b)));
                 Assert.Equal("0X02", Text(window, "textBox22"));
