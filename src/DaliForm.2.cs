@@ -305,7 +305,7 @@ namespace GenericHid
             		new daliCmd_t (DeviceType.kDeviceType5, 224, "224 " + "SET OUTPUT RANGE TO 1-10V ", 1, 224),
             		new daliCmd_t (DeviceType.kDeviceType5, 225, "225 " + "SET OUTPUT RANGE TO 0-10V ", 1, 225),
             		new daliCmd_t (DeviceType.kDeviceType5, 229, "229 " + "SELECT DIMMING CURVE ", 1, 229, true),
-            		new daliCmd_t (DeviceType.kDeviceType5, 238, "238 " + "QUERY DIMMING CURVE ", 1, 238),
+            		new daliCmd_t (DeviceType.kDeviceType5, 238, "238 " + "QUERY DIMMING CURVE ", 1, 238, false, true),
             		new daliCmd_t (DeviceType.kDeviceTypeNone, 255, "255 " + "QUERY EXTENDED VERSION NUM",  1, 255, false, true),
             		new daliCmd_t (DeviceType.kDeviceTypeNone, 256, "256 " + "TERMINATE", 161, 0),
             		new daliCmd_t (DeviceType.kDeviceTypeNone, 257, "257 " + "DATA TRANSFER REGISTER (DTR)", 163, 0, true),

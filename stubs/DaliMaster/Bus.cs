@@ -81,8 +81,9 @@ namespace DaliMaster
             {
                 // Application extended commands: only a gear enabled for their device type just
                 // before (ENABLE DEVICE TYPE) takes them, which these gears never are. The
-                // program's table sends them as unanswered, so they get no report.
-                return null;
+                // configuration commands 224..236 get no report; the queries from 237 on are
+                // answered by no gear.
+                return dataByte < 237 ? (Report?)null : new Report(Report.NoAnswer, 0);
             }
             if (dataByte < Gear.FirstQuery)
             {
