@@ -437,9 +437,10 @@ namespace GenericHid
                             scrollbar.Value = val;
                             break;
                         case 1:
-                            _ = 0 != val;
-                            // Log10(0) is negative infinity, so a reply of 0 is mapped straight to
-                            // 0 instead of going through the formula.
+                            _ = 0 != val * 100 / 254;
+                            // Log10(0) is negative infinity, so a reply of 0, 1 or 2 (0 % after
+                            // the integer division below) is mapped straight to 0 instead of
+                            // going through the formula.
                             if (!_)
                             {
                                 scrollbar.Value = 0;
