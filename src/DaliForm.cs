@@ -115,15 +115,15 @@ namespace GenericHid
            		/// constructor must assign every field before returning, so a new field also needs an
            		/// assignment here.
            		/// </summary>
-           		public daliCmd_t(DeviceType dev, int  type, string cmdType, byte byte_1, byte byte_2, bool async = false, bool receive_ans = false )
+           		public daliCmd_t(DeviceType device_type, int  daliCommandNumber, string daliCommandName, byte daliCommandAddr, byte daliCommandCode, bool daliValueExpected = false, bool daliResponseExpected = false )
             		{
-              			this.device_type = dev;
-                		this.daliCommandNumber = type;
-                		this.daliCommandName = cmdType;
-                		this.daliCommandAddr = byte_1;
-                		this.daliCommandCode = byte_2;
-                		this.daliValueExpected = async;
-                		this.daliResponseExpected = receive_ans;
+              			this.device_type = device_type;
+                		this.daliCommandNumber = daliCommandNumber;
+                		this.daliCommandName = daliCommandName;
+                		this.daliCommandAddr = daliCommandAddr;
+                		this.daliCommandCode = daliCommandCode;
+                		this.daliValueExpected = daliValueExpected;
+                		this.daliResponseExpected = daliResponseExpected;
             		}
             		public DeviceType device_type;
             		public int daliCommandNumber;
