@@ -272,8 +272,8 @@ namespace GenericHid
 
         private void vScrollBarDemoStep_Scroll(object sender, ScrollEventArgs e)
         {
-            int Ste = vScrollBarDemoStep.Maximum + 1 - vScrollBarDemoStep.Value;
-            textBoxDemoStep.Text = Ste.ToString();
+            int Step = vScrollBarDemoStep.Maximum + 1 - vScrollBarDemoStep.Value;
+            textBoxDemoStep.Text = Step.ToString();
         }
 
         private void buttonDemoColors_Click(object sender, EventArgs e)
@@ -310,13 +310,13 @@ namespace GenericHid
             double new_Sat = (100 - vScrollBarDemoSat.Value)/100.0;
             double new_Val = (100 - vScrollBarDemoVal.Value) / 100.0;
 
-            c = ColorFromHSV(hue360, new_Sat, new_Val);
+            demoColor = ColorFromHSV(hue360, new_Sat, new_Val);
 
             // Components are kept in 1–254. 255 would mean "no change" as a level, and 0 would
             // switch the lamp off.
-            Value_ARC1 = c.R < 255 ? c.R : (byte)254;
-            Value_ARC2 = c.G < 255 ? c.G : (byte)254;
-            Value_ARC3 = c.B < 255 ? c.B : (byte)254;
+            Value_ARC1 = demoColor.R < 255 ? demoColor.R : (byte)254;
+            Value_ARC2 = demoColor.G < 255 ? demoColor.G : (byte)254;
+            Value_ARC3 = demoColor.B < 255 ? demoColor.B : (byte)254;
             Value_ARC1 = Value_ARC1 > 0 ? Value_ARC1 : (byte)1;
             Value_ARC2 = Value_ARC2 > 0 ? Value_ARC2 : (byte)1;
             Value_ARC3 = Value_ARC3 > 0 ? Value_ARC3 : (byte)1;

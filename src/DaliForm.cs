@@ -327,7 +327,7 @@ namespace GenericHid
        		 };
 
 		private int hue360 = 0;
-		private Color c = Color.Gray;
+		private Color demoColor = Color.Gray;
 		private System.ComponentModel.IContainer components = null;
 		#endregion
 
