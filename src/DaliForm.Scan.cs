@@ -1,4 +1,3 @@
-using GenericHid;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -18,15 +17,15 @@ namespace GenericHid
         /// </summary>
         public void _scanDevice(byte v)
         {
-            byte buffer1,buffer2,DataRecept_L,DataRecept_H;
-            byte Searchaddr_L = 0xFF;
-            byte Searchaddr_M = 0xFF;
+            byte DaliResponse,DaliResponseStatus;
             byte Searchaddr_H = 0xFF;
-            byte Saveaddr_L;
-            UInt32 DTWData_24BIT;
-            bool Initialise_flag = false;
+            byte Searchaddr_M = 0xFF;
+            byte Searchaddr_L = 0xFF;
+            byte Saveaddr;
+            UInt32 Searchaddr_24BIT;
+            bool Answer_flag = false;
             bool Found_flag = false;
-            byte DALI_Slave_numebr = 0;
+            byte DALI_Slave_number = 0;
             //LED 8 * 8 LED WALL
             led0.BackColor = Color.Gray;
             led_flag[0] = false;
@@ -226,50 +225,42 @@ namespace GenericHid
             {
                 // TERMINATE first ends any search left open. INITIALISE with v and RANDOMISE then
                 // make the selected units draw new 24-bit random addresses for this search.
-                buffer1 = 0xA1;
-                buffer2 = 0x00;
-                WriteToDali(buffer1,buffer2);
+                WriteToDali(0xA1,0x00);
                 System.Threading.Thread.Sleep(25);
 
-                buffer1 = 0xA5;
-                buffer2 = v;
-                WriteToDali(buffer1,buffer2);
+                WriteToDali(0xA5,v);
                 System.Threading.Thread.Sleep(125);
 
-                buffer1 = 0xA7;
-                buffer2 = 0x00;
-                WriteToDali(buffer1,buffer2);
+                WriteToDali(0xA7,0x00);
                 System.Threading.Thread.Sleep(125);
 
                 while(true)
                 {
-                    DTWData_24BIT = 0xFFFFFF;
+                    Searchaddr_24BIT = 0xFFFFFF;
                     for(byte i = 0; i < 3; ++i)
                     {
-                        buffer1 = (byte)( 0xB1 + 2 * i);
                         // 0xB1, 0xB3 and 0xB5 carry bits 23..16, 15..8 and 7..0 of the 24-bit
                         // value. So i=0 sends 0xFF on 0xB1 (shift 16) and i=2 sends 0xFF on 0xB5
                         // (shift 0). With the whole search address at 0xFFFFFF, every unit still
                         // in the search answers the compare that follows.
-                        buffer2 = (byte)( ( DTWData_24BIT >> ( 16 - 8 * i ) ) &0xFF);
-                        WriteToDali(buffer1,buffer2);
+                        WriteToDali((byte)( 0xB1 + 2 * i),(byte)( ( Searchaddr_24BIT >> ( 16 - 8 * i ) ) &0xFF));
 
                         System.Threading.Thread.Sleep(25);
                     }
 
-                    WriteToDali_ReturnResponse(0xA9, 0x00, out DataRecept_H, out DataRecept_L);
+                    WriteToDali_ReturnResponse(0xA9, 0x00, out DaliResponse, out DaliResponseStatus);
 
-                    // Only a low reply byte of 0x02 continues the scan. Any other value ends it:
+                    // Only a backward frame in reply continues the scan. Any other value ends it:
                     // TERMINATE is sent, the controls locked at start are given back, and the
                     // total is reported.
-                    if(0x02 == DataRecept_L)
+                    if(RESP_DALI_BACKWARD_FRAME_RECEIVED == DaliResponseStatus)
                     {
-                        Initialise_flag = true;
+                        Answer_flag = true;
                         // Progress starts again from 0 for each unit. The label shows the
                         // zero-based number the next unit will receive.
                         compareCnt = 0;
                         progressBar1.Value = 0;
-                        label89.Text = "searching device " + DALI_Slave_numebr;
+                        label89.Text = "searching device " + DALI_Slave_number;
                         label91.Text = progressBar1.Value + "%";
                     }
                     else
@@ -277,7 +268,7 @@ namespace GenericHid
                         // TERMINATE takes the units out of search mode before the controls are
                         // handed back.
                         WriteToDali(0xA1,0x00);
-                        Initialise_flag = false;
+                        Answer_flag = false;
                         button3.Enabled = true;
                         button17.Enabled = true;
                         button16.Enabled = true;
@@ -287,25 +278,25 @@ namespace GenericHid
                         label90.Visible = false;
                         label91.Visible = false;
                         // Singular wording for 0 or 1 units, plural from 2.
-                        if(DALI_Slave_numebr < 2)
-                            MessageBox.Show("Found " + DALI_Slave_numebr + " device altogether");
+                        if(DALI_Slave_number < 2)
+                            MessageBox.Show("Found " + DALI_Slave_number + " device altogether");
                         else
-                            MessageBox.Show("Found " + DALI_Slave_numebr + " devices altogether");
+                            MessageBox.Show("Found " + DALI_Slave_number + " devices altogether");
                     }
 
-                    if(false == Initialise_flag)
+                    if(false == Answer_flag)
                         break;
                     Found_flag = false;
                     // The lower two bytes start at 0x00, so an answer to a probe X on the first
                     // byte means some unit's address is at or below X:00:00.
-                    Searchaddr_M = 0x00; Searchaddr_H = 0x00;
+                    Searchaddr_M = 0x00; Searchaddr_L = 0x00;
                     sendSearchAddr(0xB3,Searchaddr_M);
-                    sendSearchAddr(0xB5,Searchaddr_H);
+                    sendSearchAddr(0xB5,Searchaddr_L);
 
-                    Searchaddr_L = 128;
+                    Searchaddr_H = 128;
                     // Binary search on the byte sent with 0xB1, which carries bits 23..16 of the
                     // search address. On entry with index i, bit i is the lowest set bit of
-                    // Searchaddr_L and the bits below it are zero. Each pass decides bit i and
+                    // Searchaddr_H and the bits below it are zero. Each pass decides bit i and
                     // moves on to bit i-1. Seven passes settle bits 7..1, and bit 0 is settled
                     // after the loop.
                     for(int i=7; i>0; i--)
@@ -317,32 +308,32 @@ namespace GenericHid
                         // reset for each unit, so the value stays within 0..100.
                         progressBar1.Value = compareCnt * 100 / 25;
                         label91.Text = progressBar1.Value + "%";
-                        sendSearchAddr(0xB1,Searchaddr_L);
-                        Initialise_flag = compare();
-                        if(false == Initialise_flag) //0
+                        sendSearchAddr(0xB1,Searchaddr_H);
+                        Answer_flag = compare();
+                        if(false == Answer_flag) //0
                         {
                             // No unit answers at or below the probe, so step up by half the
                             // current step. At i=7, 0x80 becomes 0xC0; at i=6, 0xC0 becomes 0xE0.
-                            Searchaddr_L += (byte)(1 << (i-1));
+                            Searchaddr_H += (byte)(1 << (i-1));
                         }
-                        else //Low word is the answer
+                        else //High byte is the answer
                         {
-                            Saveaddr_L = Searchaddr_L;
+                            Saveaddr = Searchaddr_H;
                             // Clearing bit i gives the value one step lower, and OR-ing in the
                             // lower i bits gives the top of the gap just below the saved probe. At
                             // i=7 a saved 0x80 becomes 0x7F, so with 0xB3 and 0xB5 at 0xFF the
                             // check covers everything up to 0x7FFFFF.
-                            Searchaddr_L &= (byte)(~(1 << (i)));
-                            sendSearchAddr(0xB1,(byte)(Searchaddr_L | (0xFF >> (8 - i))));
+                            Searchaddr_H &= (byte)(~(1 << (i)));
+                            sendSearchAddr(0xB1,(byte)(Searchaddr_H | (0xFF >> (8 - i))));
                             sendSearchAddr(0xB3,0xFF);
                             sendSearchAddr(0xB5,0xFF);
-                            Initialise_flag = compare();
+                            Answer_flag = compare();
                             // Nothing answers below the saved probe but something answered at it.
                             // So the saved byte is the result, the middle and low bytes are
                             // skipped, and the bar jumps to 100%.
-                            if(false == Initialise_flag)
+                            if(false == Answer_flag)
                             {
-                                sendSearchAddr(0xB1,Saveaddr_L);
+                                sendSearchAddr(0xB1,Saveaddr);
                                 compareCnt = 0;
                                 progressBar1.Value = 100;
                                 label91.Text = progressBar1.Value + "%";
@@ -357,29 +348,29 @@ namespace GenericHid
                                 // 0x40, probes 0x40.
                                 sendSearchAddr(0xB3,0x00);
                                 sendSearchAddr(0xB5,0x00);
-                                Searchaddr_L += (byte)(1 << (i-1));
+                                Searchaddr_H += (byte)(1 << (i-1));
                             }
                         }
                     }
                     // The loop leaves bit 0 undecided, so the final value is probed once more. If
                     // it answers, 0xFE clears bit 0 to check the value one below in the same way.
-                    // If it gets no answer, Searchaddr_L is kept as it stands and the search moves
+                    // If it gets no answer, Searchaddr_H is kept as it stands and the search moves
                     // to the middle byte.
                     if(false == Found_flag)
                     {
-                        sendSearchAddr(0xB1,Searchaddr_L);
-                        Initialise_flag = compare();
-                        if(true == Initialise_flag) //Low word is the answer
+                        sendSearchAddr(0xB1,Searchaddr_H);
+                        Answer_flag = compare();
+                        if(true == Answer_flag) //High byte is the answer
                         {
-                            Saveaddr_L = Searchaddr_L;
-                            Searchaddr_L &= 0xFE;
-                            sendSearchAddr(0xB1,Searchaddr_L);
+                            Saveaddr = Searchaddr_H;
+                            Searchaddr_H &= 0xFE;
+                            sendSearchAddr(0xB1,Searchaddr_H);
                             sendSearchAddr(0xB3,0xFF);
                             sendSearchAddr(0xB5,0xFF);
-                            Initialise_flag = compare();
-                            if(false == Initialise_flag)
+                            Answer_flag = compare();
+                            if(false == Answer_flag)
                             {
-                                sendSearchAddr(0xB1,Saveaddr_L);
+                                sendSearchAddr(0xB1,Saveaddr);
                                 compareCnt = 0;
                                 progressBar1.Value = 100;
                                 label91.Text = progressBar1.Value + "%";
@@ -405,22 +396,22 @@ namespace GenericHid
                             progressBar1.Value = compareCnt * 100 / 25;
                             label91.Text = progressBar1.Value + "%";
                             sendSearchAddr(0xB3,Searchaddr_M);
-                            Initialise_flag = compare();
-                            if(false == Initialise_flag)
+                            Answer_flag = compare();
+                            if(false == Answer_flag)
                             {
                                 Searchaddr_M += (byte)(1 << (i-1));
                             }
-                            else //Middle word is the answer
+                            else //Middle byte is the answer
                             {
-                                // Saveaddr_L holds the saved probe for this byte as well.
-                                Saveaddr_L = Searchaddr_M;
+                                // Saveaddr holds the saved probe for this byte as well.
+                                Saveaddr = Searchaddr_M;
                                 Searchaddr_M &= (byte)(~(1 << (i)));
                                 sendSearchAddr(0xB3,(byte)(Searchaddr_M | (0xFF >> (8 - i))));
                                 sendSearchAddr(0xB5,0xFF);
-                                Initialise_flag = compare();
-                                if(false == Initialise_flag)
+                                Answer_flag = compare();
+                                if(false == Answer_flag)
                                 {
-                                    sendSearchAddr(0xB3,Saveaddr_L);
+                                    sendSearchAddr(0xB3,Saveaddr);
                                     compareCnt = 0;
                                     progressBar1.Value = 100;
                                     label91.Text = progressBar1.Value + "%";
@@ -439,17 +430,17 @@ namespace GenericHid
                     if(false == Found_flag)
                     {
                         sendSearchAddr(0xB3,Searchaddr_M);
-                        Initialise_flag = compare();
-                        if(true == Initialise_flag) //Middle word is the answer
+                        Answer_flag = compare();
+                        if(true == Answer_flag) //Middle byte is the answer
                         {
-                            Saveaddr_L = Searchaddr_M;
+                            Saveaddr = Searchaddr_M;
                             Searchaddr_M &= 0xFE;
                             sendSearchAddr(0xB3,Searchaddr_M);
                             sendSearchAddr(0xB5,0xFF);
-                            Initialise_flag = compare();
-                            if(false == Initialise_flag)
+                            Answer_flag = compare();
+                            if(false == Answer_flag)
                             {
-                                sendSearchAddr(0xB3,Saveaddr_L);
+                                sendSearchAddr(0xB3,Saveaddr);
                                 compareCnt = 0;
                                 progressBar1.Value = 100;
                                 label91.Text = progressBar1.Value + "%";
@@ -466,27 +457,27 @@ namespace GenericHid
                     {
                         // Same search on the byte sent with 0xB5. This is the lowest byte, so the
                         // check below the saved probe fills no other byte.
-                        Searchaddr_H = 128;
+                        Searchaddr_L = 128;
                         for(int i=7; i>0; i--)
                         {
                             compareCnt++;
                             progressBar1.Value = compareCnt * 100 / 25;
                             label91.Text = progressBar1.Value + "%";
-                            sendSearchAddr(0xB5,Searchaddr_H);
-                            Initialise_flag = compare();
-                            if(false == Initialise_flag)
+                            sendSearchAddr(0xB5,Searchaddr_L);
+                            Answer_flag = compare();
+                            if(false == Answer_flag)
                             {
-                                Searchaddr_H += (byte)(1 << (i-1));
+                                Searchaddr_L += (byte)(1 << (i-1));
                             }
-                            else //High word is the answer
+                            else //Low byte is the answer
                             {
-                                Saveaddr_L = Searchaddr_H;
-                                Searchaddr_H &= (byte)(~(1 << (i)));
-                                sendSearchAddr(0xB5,(byte)(Searchaddr_H | (0xFF >> (8 - i))));
-                                Initialise_flag = compare();
-                                if(false == Initialise_flag)
+                                Saveaddr = Searchaddr_L;
+                                Searchaddr_L &= (byte)(~(1 << (i)));
+                                sendSearchAddr(0xB5,(byte)(Searchaddr_L | (0xFF >> (8 - i))));
+                                Answer_flag = compare();
+                                if(false == Answer_flag)
                                 {
-                                    sendSearchAddr(0xB5,Saveaddr_L);
+                                    sendSearchAddr(0xB5,Saveaddr);
                                     compareCnt = 0;
                                     progressBar1.Value = 100;
                                     label91.Text = progressBar1.Value + "%";
@@ -494,7 +485,7 @@ namespace GenericHid
                                     break;
                                 }
                                 else
-                                    Searchaddr_H += (byte)(1 << (i-1));
+                                    Searchaddr_L += (byte)(1 << (i-1));
                             }
                         }
                     }
@@ -502,24 +493,24 @@ namespace GenericHid
                     // probe is restored; with an answer, the value with bit 0 cleared is kept.
                     if(false == Found_flag)
                     {
-                        sendSearchAddr(0xB5,Searchaddr_H);
-                        Initialise_flag = compare();
-                        if(true == Initialise_flag) //High word is the answer
+                        sendSearchAddr(0xB5,Searchaddr_L);
+                        Answer_flag = compare();
+                        if(true == Answer_flag) //Low byte is the answer
                         {
-                            Saveaddr_L = Searchaddr_H;
-                            Searchaddr_H &= 0xFE;
-                            sendSearchAddr(0xB5,Searchaddr_H);
-                            Initialise_flag = compare();
-                            if(false == Initialise_flag)
+                            Saveaddr = Searchaddr_L;
+                            Searchaddr_L &= 0xFE;
+                            sendSearchAddr(0xB5,Searchaddr_L);
+                            Answer_flag = compare();
+                            if(false == Answer_flag)
                             {
-                                sendSearchAddr(0xB5,Saveaddr_L);
+                                sendSearchAddr(0xB5,Saveaddr);
                                 compareCnt = 0;
                                 progressBar1.Value = 100;
                                 label91.Text = progressBar1.Value + "%";
                             }
                             else
                             {
-                                sendSearchAddr(0xB5,Searchaddr_H);
+                                sendSearchAddr(0xB5,Searchaddr_L);
                                 compareCnt = 0;
                                 progressBar1.Value = 100;
                                 label91.Text = progressBar1.Value + "%";
@@ -528,37 +519,33 @@ namespace GenericHid
                     }
                     // Extend Scan leaves the gears that have a short address as they are, so
                     // numbering skips every address on which a gear answers.
-                    while(0xFF == v && DALI_Slave_numebr < 64)
+                    while(0xFF == v && DALI_Slave_number < 64)
                     {
-                        WriteToDali_ReturnResponse((byte)((DALI_Slave_numebr << 1) | 1), 0x91, out DataRecept_H, out DataRecept_L);
-                        if(0x02 != DataRecept_L)
+                        WriteToDali_ReturnResponse((byte)((DALI_Slave_number << 1) | 1), 0x91, out DaliResponse, out DaliResponseStatus);
+                        if(RESP_DALI_BACKWARD_FRAME_RECEIVED != DaliResponseStatus)
                             break;
-                        DALI_Slave_numebr++;
+                        DALI_Slave_number++;
                     }
-                    buffer1 = 0xB7;
                     // PROGRAM SHORT ADDRESS takes the address shifted left with bit 0 set. Unit 0
                     // is sent as 0x01, unit 5 as 0x0B and unit 63 as 0x7F.
-                    buffer2 = (byte)( ( DALI_Slave_numebr * 2 ) + 0x01);
-                    WriteToDali(buffer1,buffer2);
+                    WriteToDali(0xB7,(byte)( ( DALI_Slave_number * 2 ) + 0x01));
                     System.Threading.Thread.Sleep(25);
 
                     // WITHDRAW takes the just-addressed unit out of later compare replies. The
                     // next pass's 0xFFFFFF check then finds the next unit, or none.
-                    buffer1 = 0xAB;
-                    buffer2 = 0x00;
-                    WriteToDali(buffer1,buffer2);
+                    WriteToDali(0xAB,0x00);
                     System.Threading.Thread.Sleep(25);
 
-                    WriteToDali_ReturnResponse(0xB9,1,out DataRecept_H,out DataRecept_L);
+                    WriteToDali_ReturnResponse(0xB9,1,out DaliResponse,out DaliResponseStatus);
                     System.Threading.Thread.Sleep(25);
 
-                    WriteToDali_ReturnResponse(0xBB,0x00,out DataRecept_H,out DataRecept_L);
+                    WriteToDali_ReturnResponse(0xBB,0x00,out DaliResponse,out DaliResponseStatus);
                     System.Threading.Thread.Sleep(25);
 
                     // oneLedStatus has cases 0..63 only. From the 65th unit onward the count still
                     // rises, but no cell changes.
-                    oneLedStatus(DALI_Slave_numebr,Color.Green,true);
-                    DALI_Slave_numebr++;
+                    oneLedStatus(DALI_Slave_number,Color.Green,true);
+                    DALI_Slave_number++;
                 }
             }
             catch(Exception e)

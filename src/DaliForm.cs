@@ -350,16 +350,13 @@ namespace GenericHid
 		/// </summary>
 		public bool  compare()
 		{
-            		bool flag = false;
-            		byte BytesToRead=0, SingleResponseData=0;
+            		byte DaliResponse=0, DaliResponseStatus=0;
 			// 169 is the same first byte as the COMPARE row in daliCmd, and the second byte is 0
 			// as in that row. If that row's bytes ever change, change this call to match. The
-			// result depends only on SingleResponseData: it is true when that byte equals 2 and
-			// false for any other value.
-			WriteToDali_ReturnResponse(169, 0, out BytesToRead,out SingleResponseData);
-			if (2 == SingleResponseData)
-				flag = true;
-			return flag;
+			// result depends only on DaliResponseStatus: it is true when a backward frame came
+			// back and false for any other status.
+			WriteToDali_ReturnResponse(169, 0, out DaliResponse,out DaliResponseStatus);
+			return RESP_DALI_BACKWARD_FRAME_RECEIVED == DaliResponseStatus;
 		}
 		#endregion
     	}
