@@ -15,7 +15,7 @@ namespace GenericHid {
             // 100 lies outside 0..63, so after a scan no unit counts as selected. The next click
             // on any answered unit passes the lastNum != ledNum test in ledStatus.
             lastNum = 100;
-            byte recvData, response;
+            byte DaliResponse, DaliResponseStatus;
             // The byte sent is (address << 1) | 1, the same form Query_Click and ledStatus build.
             // Starting at 1 and stepping by 2 walks addresses 0, 1, 2 … 63 as 1, 3, 5 … 127.
             byte sendData = 1;
@@ -32,10 +32,10 @@ namespace GenericHid {
                 label94.Text = progressBar2.Value.ToString() + "%";
 
                 // Every address gets command byte 145. Only the kind of reply matters here;
-                // recvData is not read. An exception from the bus ends the scan, and the buttons
+                // DaliResponse is not read. An exception from the bus ends the scan, and the buttons
                 // below still come back.
                 try {
-                    WriteToDali_ReturnResponse(sendData, (byte)145, out recvData, out response);
+                    WriteToDali_ReturnResponse(sendData, 145, out DaliResponse, out DaliResponseStatus);
                 }
                 catch (Exception e) {
                     DisplayException(Name, e);
@@ -44,7 +44,7 @@ namespace GenericHid {
                 // Only a received backward frame marks a unit as present. A timeout or any other
                 // response leaves its button gray and its flag false from the reset in
                 // button16_Click.
-                if (RESP_DALI_BACKWARD_FRAME_RECEIVED == response) {
+                if (RESP_DALI_BACKWARD_FRAME_RECEIVED == DaliResponseStatus) {
 
                     // (sendData - 1) / 2 recovers the short address, which equals realNumber. For
                     // example, sendData 41 gives (41 - 1) / 2 = 20, so led20 and led_flag[20] are
@@ -265,40 +265,40 @@ namespace GenericHid {
         /// as (5 &lt;&lt; 1) | 1 = 11.
         /// </summary>
         private void Query_Click(object sender, EventArgs e) {
-            byte recvData, response;
-            WriteToDali_ReturnResponse((byte)((lastNum << 1) | 1), (byte)(DALI_QUERY_VERSION_NUMBER), out recvData, out response);
+            byte DaliResponse, DaliResponseStatus;
+            WriteToDali_ReturnResponse((byte)((lastNum << 1) | 1), DALI_QUERY_VERSION_NUMBER, out DaliResponse, out DaliResponseStatus);
             // If the response is neither a backward frame nor a timeout, the field keeps its
             // current text, which is blank right after a new selection.
-            if (RESP_DALI_BACKWARD_FRAME_RECEIVED == response) {
-                Q_version.Text = string.Format("{0:x2}", recvData);
+            if (RESP_DALI_BACKWARD_FRAME_RECEIVED == DaliResponseStatus) {
+                Q_version.Text = string.Format("{0:x2}", DaliResponse);
             }
-            else if (RESP_DALI_TIMEOUT == response) {
+            else if (RESP_DALI_TIMEOUT == DaliResponseStatus) {
                 Q_version.Text = "no answer";
             }
 
-            WriteToDali_ReturnResponse((byte)((lastNum << 1) | 1), (byte)(DALI_QUERY_DEVICE_TYPE), out recvData, out response);
-            if (RESP_DALI_BACKWARD_FRAME_RECEIVED == response) {
-                Q_devType.Text = string.Format("{0:x2}", recvData);
+            WriteToDali_ReturnResponse((byte)((lastNum << 1) | 1), DALI_QUERY_DEVICE_TYPE, out DaliResponse, out DaliResponseStatus);
+            if (RESP_DALI_BACKWARD_FRAME_RECEIVED == DaliResponseStatus) {
+                Q_devType.Text = string.Format("{0:x2}", DaliResponse);
             }
-            else if (RESP_DALI_TIMEOUT == response) {
+            else if (RESP_DALI_TIMEOUT == DaliResponseStatus) {
                 Q_devType.Text = "no answer";
             }
 
-            WriteToDali_ReturnResponse((byte)((lastNum << 1) | 1), (byte)(DALI_QUERY_STATUS), out recvData, out response);
-            if (RESP_DALI_BACKWARD_FRAME_RECEIVED == response) {
+            WriteToDali_ReturnResponse((byte)((lastNum << 1) | 1), DALI_QUERY_STATUS, out DaliResponse, out DaliResponseStatus);
+            if (RESP_DALI_BACKWARD_FRAME_RECEIVED == DaliResponseStatus) {
                 // Each status bit is shown on its own as 0 or 1, from bit 0 (Q_SOB) to bit 7
                 // (Q_PF). For example, a reply of 0x22 shows 1 in Q_LF and Q_RS and 0 in all the
                 // rest.
-                Q_SOB.Text = string.Format("{0:x1}", (byte)((recvData & 0x01) >> 0));
-                Q_LF.Text = string.Format("{0:x1}", (byte)((recvData & 0x02) >> 1));
-                Q_LAPO.Text = string.Format("{0:x1}", (byte)((recvData & 0x04) >> 2));
-                Q_LE.Text = string.Format("{0:x1}", (byte)((recvData & 0x08) >> 3));
-                Q_FR.Text = string.Format("{0:x1}", (byte)((recvData & 0x10) >> 4));
-                Q_RS.Text = string.Format("{0:x1}", (byte)((recvData & 0x20) >> 5));
-                Q_MSA.Text = string.Format("{0:x1}", (byte)((recvData & 0x40) >> 6));
-                Q_PF.Text = string.Format("{0:x1}", (byte)((recvData & 0x80) >> 7));
+                Q_SOB.Text = string.Format("{0:x1}", (byte)((DaliResponse & 0x01) >> 0));
+                Q_LF.Text = string.Format("{0:x1}", (byte)((DaliResponse & 0x02) >> 1));
+                Q_LAPO.Text = string.Format("{0:x1}", (byte)((DaliResponse & 0x04) >> 2));
+                Q_LE.Text = string.Format("{0:x1}", (byte)((DaliResponse & 0x08) >> 3));
+                Q_FR.Text = string.Format("{0:x1}", (byte)((DaliResponse & 0x10) >> 4));
+                Q_RS.Text = string.Format("{0:x1}", (byte)((DaliResponse & 0x20) >> 5));
+                Q_MSA.Text = string.Format("{0:x1}", (byte)((DaliResponse & 0x40) >> 6));
+                Q_PF.Text = string.Format("{0:x1}", (byte)((DaliResponse & 0x80) >> 7));
             }
-            else if (RESP_DALI_TIMEOUT == response) {
+            else if (RESP_DALI_TIMEOUT == DaliResponseStatus) {
                 Q_SOB.Text = "no answer";
                 Q_LF.Text = "no answer";
                 Q_LAPO.Text = "no answer";
@@ -316,7 +316,7 @@ namespace GenericHid {
         /// sent for the current unit.
         /// </summary>
         public void ledStatus(bool ledFlag, byte ledNum, Button led) {
-            byte recvData, response;
+            byte DaliResponse, DaliResponseStatus;
             if (ledFlag) {
                 if (lastNum != ledNum) {
                     // The button's color is saved before it is inverted below. noLongerSelect
@@ -352,19 +352,19 @@ namespace GenericHid {
                     Q_PF.Text = "";
                     // The address goes on the bus as (ledNum << 1) | 1. For example, unit 20 is
                     // sent as 41, the same byte detectDevice used to find it.
-                    WriteToDali_ReturnResponse((byte)((ledNum << 1) | 1), (byte)(DALI_QUERY_VERSION_NUMBER), out recvData, out response);
-                    if (RESP_DALI_BACKWARD_FRAME_RECEIVED == response) {
-                        Q_version.Text = string.Format("{0:x2}", recvData);
+                    WriteToDali_ReturnResponse((byte)((ledNum << 1) | 1), DALI_QUERY_VERSION_NUMBER, out DaliResponse, out DaliResponseStatus);
+                    if (RESP_DALI_BACKWARD_FRAME_RECEIVED == DaliResponseStatus) {
+                        Q_version.Text = string.Format("{0:x2}", DaliResponse);
                     }
-                    else if (RESP_DALI_TIMEOUT == response) {
+                    else if (RESP_DALI_TIMEOUT == DaliResponseStatus) {
                         Q_version.Text = "no answer";
                     }
 
-                    WriteToDali_ReturnResponse((byte)((ledNum << 1) | 1), (byte)(DALI_QUERY_DEVICE_TYPE), out recvData, out response);
-                    if (RESP_DALI_BACKWARD_FRAME_RECEIVED == response) {
-                        Q_devType.Text = string.Format("{0:x2}", recvData);
+                    WriteToDali_ReturnResponse((byte)((ledNum << 1) | 1), DALI_QUERY_DEVICE_TYPE, out DaliResponse, out DaliResponseStatus);
+                    if (RESP_DALI_BACKWARD_FRAME_RECEIVED == DaliResponseStatus) {
+                        Q_devType.Text = string.Format("{0:x2}", DaliResponse);
                     }
-                    else if (RESP_DALI_TIMEOUT == response) {
+                    else if (RESP_DALI_TIMEOUT == DaliResponseStatus) {
                         Q_devType.Text = "no answer";
                     }
                 }
