@@ -17,28 +17,28 @@ namespace GenericHid
                 group0, group1, group2, group3, group4, group5, group6, group7,
                 group8, group9, group10, group11, group12, group13, group14, group15
             };
-            byte val;
-            byte val2;
+            byte DaliResponse;
+            byte DaliResponseStatus;
 
             // Short address byte 0AAAAAA1, where the low bit marks a command. For example, address
             // 3 gives 7. Query 192 returns the membership bits for groups 0 to 7.
-            WriteToDali_ReturnResponse((byte)((int)addAddr.Value << 1 | 1), 192, out val, out val2);
-            // val2 carries the outcome: 2 is a reply in val, 1 is no answer, 3 is an error, and
-            // any other value falls to the last branch below.
-            if (2 == val2)
+            WriteToDali_ReturnResponse((byte)((int)addAddr.Value << 1 | 1), 192, out DaliResponse, out DaliResponseStatus);
+            // DaliResponseStatus carries the outcome: 2 is a reply in DaliResponse, 1 is no
+            // answer, 3 is an error, and any other value falls to the last branch below.
+            if (RESP_DALI_BACKWARD_FRAME_RECEIVED == DaliResponseStatus)
             {
-                textG0To7.Text = string.Format("0X{0:x2}", val);
+                textG0To7.Text = string.Format("0X{0:x2}", DaliResponse);
                 for (int i = 0; i < 8; i++)
                 {
                     // Bit i stands for group i. For example, a reply of 0x05 ticks groups 0 and 2.
-                    bool member = 1 == (val >> i & 1);
+                    bool member = 1 == (DaliResponse >> i & 1);
                     groupNumflag[i] = member;
                     groups[i].Checked = member;
                 }
             }
-            else if (1 == val2 || 3 == val2)
+            else if (RESP_DALI_TIMEOUT == DaliResponseStatus || (byte)TsysDALIFlag.dlFramingErr == DaliResponseStatus)
             {
-                textG0To7.Text = 1 == val2 ? "no answer" : "error";
+                textG0To7.Text = RESP_DALI_TIMEOUT == DaliResponseStatus ? "no answer" : "error";
                 for (int i = 0; i < 8; i++)
                 {
                     groups[i].Checked = false;
@@ -48,27 +48,27 @@ namespace GenericHid
 
             // Query 193 covers groups 8 to 15. The failure message box is shown only after this
             // second query, so a failure on the first query alone only clears the lower boxes.
-            WriteToDali_ReturnResponse((byte)((int)addAddr.Value << 1 | 1), 193, out val, out val2);
-            if (2 == val2)
+            WriteToDali_ReturnResponse((byte)((int)addAddr.Value << 1 | 1), 193, out DaliResponse, out DaliResponseStatus);
+            if (RESP_DALI_BACKWARD_FRAME_RECEIVED == DaliResponseStatus)
             {
-                textG8To15.Text = string.Format("0X{0:x2}", val);
+                textG8To15.Text = string.Format("0X{0:x2}", DaliResponse);
                 for (int i = 0; i < 8; i++)
                 {
-                    bool member = 1 == (val >> i & 1);
+                    bool member = 1 == (DaliResponse >> i & 1);
                     groupNumflag[i + 8] = member;
                     groups[i + 8].Checked = member;
                 }
             }
-            else if (1 == val2 || 3 == val2)
+            else if (RESP_DALI_TIMEOUT == DaliResponseStatus || (byte)TsysDALIFlag.dlFramingErr == DaliResponseStatus)
             {
-                textG8To15.Text = 1 == val2 ? "no answer" : "error";
+                textG8To15.Text = RESP_DALI_TIMEOUT == DaliResponseStatus ? "no answer" : "error";
                 for (int i = 8; i < 16; i++)
                 {
                     groups[i].Checked = false;
                     groupNumflag[i] = false;
                 }
 
-                if (1 == val2)
+                if (RESP_DALI_TIMEOUT == DaliResponseStatus)
                 {
                     MessageBox.Show("No answer,please check the device power");
                 }
@@ -96,13 +96,13 @@ namespace GenericHid
                 group0, group1, group2, group3, group4, group5, group6, group7,
                 group8, group9, group10, group11, group12, group13, group14, group15
             };
-            byte val;
-            byte val2;
+            byte DaliResponse;
+            byte DaliResponseStatus;
 
             // Query 145 checks that the short address answers before any group command is sent.
             // Without a reply, nothing is changed.
-            WriteToDali_ReturnResponse((byte)((int)addAddr.Value << 1 | 1), 145, out val, out val2);
-            if (2 == val2)
+            WriteToDali_ReturnResponse((byte)((int)addAddr.Value << 1 | 1), 145, out DaliResponse, out DaliResponseStatus);
+            if (RESP_DALI_BACKWARD_FRAME_RECEIVED == DaliResponseStatus)
             {
                 for (int i = 0; i < 16; i++)
                 {
@@ -141,8 +141,7 @@ namespace GenericHid
 
         private void indSence_CheckedChanged(object sender, EventArgs e)
         {
-            bool _ = !indSence.Checked;
-            if (!_)
+            if (indSence.Checked)
             {
                 // The three address modes behave like radio buttons. Clearing the other boxes
                 // raises their handlers, but those handlers see this box still checked and so
@@ -156,8 +155,7 @@ namespace GenericHid
             }
             else
             {
-                _ = broaChoice.Checked || GroupChoice.Checked;
-                if (!_)
+                if (!broaChoice.Checked && !GroupChoice.Checked)
                 {
                     senceChoice = 0;
                 }
@@ -166,8 +164,7 @@ namespace GenericHid
 
         private void broaChoice_CheckedChanged(object sender, EventArgs e)
         {
-            bool _ = !broaChoice.Checked;
-            if (!_)
+            if (broaChoice.Checked)
             {
                 indSence.Checked = false;
                 GroupChoice.Checked = false;
@@ -178,8 +175,7 @@ namespace GenericHid
             }
             else
             {
-                _ = indSence.Checked || GroupChoice.Checked;
-                if (!_)
+                if (!indSence.Checked && !GroupChoice.Checked)
                 {
                     senceChoice = 0;
                 }
@@ -188,8 +184,7 @@ namespace GenericHid
 
         private void GroupChoice_CheckedChanged(object sender, EventArgs e)
         {
-            bool _ = !GroupChoice.Checked;
-            if (!_)
+            if (GroupChoice.Checked)
             {
                 broaChoice.Checked = false;
                 indSence.Checked = false;
@@ -200,8 +195,7 @@ namespace GenericHid
             }
             else
             {
-                _ = indSence.Checked || broaChoice.Checked;
-                if (!_)
+                if (!indSence.Checked && !broaChoice.Checked)
                 {
                     senceChoice = 0;
                 }
@@ -215,23 +209,20 @@ namespace GenericHid
         /// </summary>
         private void addOrRemoveOneSence(CheckBox senceCheck, HScrollBar scrollbar, byte senceNum)
         {
-            bool _ = !senceCheck.Checked;
-            if (!_)
+            if (senceCheck.Checked)
             {
                 // Address byte 163 loads the data transfer register with the bar value. It has to
                 // come before the store command below, which copies that register into the scene.
                 WriteToDali(163, (byte)scrollbar.Value);
                 Thread.Sleep(25);
-                _ = 1 != senceChoice;
-                if (!_)
+                if (1 == senceChoice)
                 {
                     WriteToDali((byte)((int)numericUpDown1.Value << 1 | 1), (byte)(64 | senceNum));
                     Thread.Sleep(25);
                 }
                 else
                 {
-                    _ = 2 != senceChoice;
-                    if (!_)
+                    if (2 == senceChoice)
                     {
                         // Address byte 255 sends the command to every ballast on the bus.
                         WriteToDali(byte.MaxValue, (byte)(64 | senceNum));
@@ -239,8 +230,7 @@ namespace GenericHid
                     }
                     else
                     {
-                        _ = 3 != senceChoice;
-                        if (!_)
+                        if (3 == senceChoice)
                         {
                             // Group address byte 100GGGG1. For example, group 5 gives 128 | 11 =
                             // 139.
@@ -252,8 +242,7 @@ namespace GenericHid
             }
             else
             {
-                _ = 1 != senceChoice;
-                if (!_)
+                if (1 == senceChoice)
                 {
                     // 80 | n removes the ballast from scene n. No level is sent for this, so the
                     // register is not loaded in this branch.
@@ -262,16 +251,14 @@ namespace GenericHid
                 }
                 else
                 {
-                    _ = 2 != senceChoice;
-                    if (!_)
+                    if (2 == senceChoice)
                     {
                         WriteToDali(byte.MaxValue, (byte)(80 | senceNum));
                         Thread.Sleep(25);
                     }
                     else
                     {
-                        _ = 3 != senceChoice;
-                        if (!_)
+                        if (3 == senceChoice)
                         {
                             WriteToDali((byte)(128 | (GroupSence.SelectedIndex << 1 | 1)), (byte)(80 | senceNum));
                             Thread.Sleep(25);
@@ -287,32 +274,28 @@ namespace GenericHid
         /// </summary>
         private void SenceSave_Click(object sender, EventArgs e)
         {
-            byte val;
-            byte val2;
-            bool _ = 0 != senceChoice;
-            if (!_)
+            byte DaliResponse;
+            byte DaliResponseStatus;
+            if (0 == senceChoice)
             {
                 MessageBox.Show("Please choose an Address choice!");
                 return;
             }
 
             string message = "";
-            _ = 0 != curve;
-            if (!_)
+            if (LINECURVE == curve)
             {
                 message = "DALI master ticked Line curve,jump to control page for exchanging";
             }
             else
             {
-                _ = 1 != curve;
-                if (!_)
+                if (LOGCURVE == curve)
                 {
                     message = "DALI master ticked Logarithmic curve,jump to control page for exchanging";
                 }
                 else
                 {
-                    _ = 2 != curve;
-                    if (!_)
+                    if (EXPCURVE == curve)
                     {
                         message = "DALI master ticked Exponential curve,jump to control page for exchanging";
                     }
@@ -321,14 +304,12 @@ namespace GenericHid
 
             // Pressing Cancel sends nothing to the bus.
             DialogResult dialogResult = MessageBox.Show(message, "warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
-            _ = DialogResult.OK != dialogResult;
-            if (!_)
+            if (DialogResult.OK == dialogResult)
             {
                 // Broadcast and group saves also go ahead only if the short address in
                 // numericUpDown1 answers this query.
-                WriteToDali_ReturnResponse((byte)((int)numericUpDown1.Value << 1 | 1), 145, out val, out val2);
-                _ = 2 != val2;
-                if (!_)
+                WriteToDali_ReturnResponse((byte)((int)numericUpDown1.Value << 1 | 1), 145, out DaliResponse, out DaliResponseStatus);
+                if (RESP_DALI_BACKWARD_FRAME_RECEIVED == DaliResponseStatus)
                 {
                     for (int i = 0; i < 16; i++)
                     {
@@ -400,14 +381,12 @@ namespace GenericHid
         /// </summary>
         private void querySceneValue(CheckBox senceBox, byte senceNum, HScrollBar scrollbar, TextBox lightPercent)
         {
-            WriteToDali_ReturnResponse((byte)((int)numericUpDown1.Value << 1 | 1), (byte)(176 | senceNum), out var val, out var val2);
-            bool _ = 2 != val2;
-            if (!_)
+            WriteToDali_ReturnResponse((byte)((int)numericUpDown1.Value << 1 | 1), (byte)(176 | senceNum), out var DaliResponse, out var DaliResponseStatus);
+            if (RESP_DALI_BACKWARD_FRAME_RECEIVED == DaliResponseStatus)
             {
                 // A reply of 255 means the ballast has no level stored for this scene, so the
                 // scene is shown as OFF.
-                _ = 255 != val;
-                if (!_)
+                if (255 == DaliResponse)
                 {
                     senceBox.Checked = false;
                     senceNumflag[senceNum] = false;
@@ -433,48 +412,46 @@ namespace GenericHid
                     // leaves the scroll bar as it was.
                     switch (curve)
                     {
-                        case 0:
-                            scrollbar.Value = val;
+                        case LINECURVE:
+                            scrollbar.Value = DaliResponse;
                             break;
-                        case 1:
-                            _ = 0 != val * 100 / 254;
+                        case LOGCURVE:
                             // Log10(0) is negative infinity, so a reply of 0, 1 or 2 (0 % after
                             // the integer division below) is mapped straight to 0 instead of
                             // going through the formula.
-                            if (!_)
+                            if (0 == DaliResponse * 100 / 254)
                             {
                                 scrollbar.Value = 0;
                             }
                             else
                             {
-                                // val * 100 / 254 is integer division. For example, val 127 gives
+                                // DaliResponse * 100 / 254 is integer division. For example, a reply of 127 gives
                                 // 50, and 1 + 253 * (1 + log10 50) / 3 is about 228.6, which is
-                                // cast to 228. val 254 gives 100, which maps to exactly 254.
-                                scrollbar.Value = (byte)(1.0 + (253.0 * (1.0 + Math.Log10(val * 100 / 254)) / 3.0));
+                                // cast to 228. A reply of 254 gives 100, which maps to exactly 254.
+                                scrollbar.Value = (byte)(1.0 + (253.0 * (1.0 + Math.Log10(DaliResponse * 100 / 254)) / 3.0));
                             }
 
                             break;
                         case 2:
-                            _ = 254 != val;
                             // At 254 the term 100 - 100 is 0 and its Log10 would be negative
                             // infinity, so this level is mapped directly.
-                            if (!_)
+                            if (254 == DaliResponse)
                             {
                                 scrollbar.Value = 254;
                             }
                             else
                             {
-                                // This mirrors the logarithmic case. For example, val 127 gives
+                                // This mirrors the logarithmic case. For example, a reply of 127 gives
                                 // 100 - 50 = 50, and 253 - 253 * (1 + log10 50) / 3 is about 25.4,
-                                // which is cast to 25. val 0 gives 100, which maps to 0.
-                                scrollbar.Value = (byte)(253.0 - (253.0 * (1.0 + Math.Log10(100 - val * 100 / 254)) / 3.0));
+                                // which is cast to 25. A reply of 0 gives 100, which maps to 0.
+                                scrollbar.Value = (byte)(253.0 - (253.0 * (1.0 + Math.Log10(100 - DaliResponse * 100 / 254)) / 3.0));
                             }
 
                             break;
                     }
 
                     scrollbar.Update();
-                    lightPercent.Text = $"{(byte)((double)scrollbar.Value * 100.0 / 254.0):d}%";
+                    lightPercent.Text = $"{(byte)(scrollbar.Value * 100.0 / 254.0):d}%";
                     lightPercent.Update();
                 }
             }
@@ -494,8 +471,7 @@ namespace GenericHid
         private void SenceRead_Click(object sender, EventArgs e)
         {
             noAnswerFg = false;
-            bool _ = 0 != senceChoice;
-            if (!_)
+            if (0 == senceChoice)
             {
                 MessageBox.Show("Please select an addressed ballast");
                 return;
@@ -503,19 +479,16 @@ namespace GenericHid
 
             // Scene levels can be read only from a single ballast, since a broadcast or group
             // query could be answered by several ballasts at once.
-            _ = 2 != senceChoice && 3 != senceChoice;
-            if (!_)
+            if (2 == senceChoice || 3 == senceChoice)
             {
                 MessageBox.Show("Only Ballast choice is valid,Broadcast or Group will recover the response message!");
                 return;
             }
 
-            _ = 1 != senceChoice;
-            if (!_)
+            if (1 == senceChoice)
             {
-                WriteToDali_ReturnResponse((byte)((int)numericUpDown1.Value << 1 | 1), 145, out var val, out var val2);
-                _ = 2 != val2;
-                if (!_)
+                WriteToDali_ReturnResponse((byte)((int)numericUpDown1.Value << 1 | 1), 145, out var DaliResponse, out var DaliResponseStatus);
+                if (RESP_DALI_BACKWARD_FRAME_RECEIVED == DaliResponseStatus)
                 {
                     querySceneValue(Sence0, 0, hScrollBar1, textBox1);
                     querySceneValue(Sence1, 1, hScrollBar2, textBox2);
@@ -536,15 +509,13 @@ namespace GenericHid
                 }
                 else
                 {
-                    _ = 1 != val2;
-                    if (!_)
+                    if (RESP_DALI_TIMEOUT == DaliResponseStatus)
                     {
                         MessageBox.Show("No answer,please check the device power!");
                     }
                     else
                     {
-                        _ = 3 != val2;
-                        if (!_)
+                        if ((byte)TsysDALIFlag.dlFramingErr == DaliResponseStatus)
                         {
                             MessageBox.Show("Occured something error,maybe the master is broken!");
                         }
@@ -565,7 +536,7 @@ namespace GenericHid
                 scrollbar.Enabled = true;
                 // A newly ticked scene starts at 254, which shows as 100%.
                 scrollbar.Value = 254;
-                lightPercent.Text = $"{(byte)((double)scrollbar.Value * 100.0 / 254.0):d}%";
+                lightPercent.Text = $"{(byte)(scrollbar.Value * 100.0 / 254.0):d}%";
             }
             else
             {
@@ -659,82 +630,82 @@ namespace GenericHid
         {
             // The percent is computed over 0 to 254 and truncated. For example, 127 shows 50% and
             // 254 shows 100%. The same formula is used for all sixteen bars.
-            textBox1.Text = $"{(byte)((double)hScrollBar1.Value * 100.0 / 254.0):d}%";
+            textBox1.Text = $"{(byte)(hScrollBar1.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar2_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox2.Text = $"{(byte)((double)hScrollBar2.Value * 100.0 / 254.0):d}%";
+            textBox2.Text = $"{(byte)(hScrollBar2.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar3_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox3.Text = $"{(byte)((double)hScrollBar3.Value * 100.0 / 254.0):d}%";
+            textBox3.Text = $"{(byte)(hScrollBar3.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar4_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox4.Text = $"{(byte)((double)hScrollBar4.Value * 100.0 / 254.0):d}%";
+            textBox4.Text = $"{(byte)(hScrollBar4.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar5_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox5.Text = $"{(byte)((double)hScrollBar5.Value * 100.0 / 254.0):d}%";
+            textBox5.Text = $"{(byte)(hScrollBar5.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar6_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox6.Text = $"{(byte)((double)hScrollBar6.Value * 100.0 / 254.0):d}%";
+            textBox6.Text = $"{(byte)(hScrollBar6.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar7_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox7.Text = $"{(byte)((double)hScrollBar7.Value * 100.0 / 254.0):d}%";
+            textBox7.Text = $"{(byte)(hScrollBar7.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar8_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox8.Text = $"{(byte)((double)hScrollBar8.Value * 100.0 / 254.0):d}%";
+            textBox8.Text = $"{(byte)(hScrollBar8.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar9_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox9.Text = $"{(byte)((double)hScrollBar9.Value * 100.0 / 254.0):d}%";
+            textBox9.Text = $"{(byte)(hScrollBar9.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar10_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox10.Text = $"{(byte)((double)hScrollBar10.Value * 100.0 / 254.0):d}%";
+            textBox10.Text = $"{(byte)(hScrollBar10.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar11_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox11.Text = $"{(byte)((double)hScrollBar11.Value * 100.0 / 254.0):d}%";
+            textBox11.Text = $"{(byte)(hScrollBar11.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar12_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox12.Text = $"{(byte)((double)hScrollBar12.Value * 100.0 / 254.0):d}%";
+            textBox12.Text = $"{(byte)(hScrollBar12.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar13_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox13.Text = $"{(byte)((double)hScrollBar13.Value * 100.0 / 254.0):d}%";
+            textBox13.Text = $"{(byte)(hScrollBar13.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar14_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox14.Text = $"{(byte)((double)hScrollBar14.Value * 100.0 / 254.0):d}%";
+            textBox14.Text = $"{(byte)(hScrollBar14.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar15_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox15.Text = $"{(byte)((double)hScrollBar15.Value * 100.0 / 254.0):d}%";
+            textBox15.Text = $"{(byte)(hScrollBar15.Value * 100.0 / 254.0):d}%";
         }
 
         private void hScrollBar16_Scroll(object sender, ScrollEventArgs e)
         {
-            textBox16.Text = $"{(byte)((double)hScrollBar16.Value * 100.0 / 254.0):d}%";
+            textBox16.Text = $"{(byte)(hScrollBar16.Value * 100.0 / 254.0):d}%";
         }
     }
 }
