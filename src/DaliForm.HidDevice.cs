@@ -431,17 +431,17 @@ namespace GenericHid
                 // The monitor tab exists in the designer but is taken out of the tab control at
                 // load, so it is never shown.
                 this.tabControl.Controls.Remove(this.tabMonitor);
-                string[] SenceNumber_0wer = {"0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15" };
-                string[] SenceNumber_12 = {"0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15" };
-                string[] Fadeseqvel = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15" };
-                string[] Fadeseqvel2 = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15" };
+                string[] consoleGroupNumbers = {"0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15" };
+                string[] sceneGroupNumbers = {"0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15" };
+                string[] sceneNumbers = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15" };
+                string[] parameterGroupNumbers = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15" };
                 
                 // Each combo box gets its own array. Controls bound to the same list share one
                 // currency manager, so choosing a scene in one would change the others.
-                comboBox1.DataSource = SenceNumber_0wer;
-                GroupSence.DataSource = SenceNumber_12;
-                goToSence.DataSource = Fadeseqvel;
-                comboBox4.DataSource = Fadeseqvel2;
+                comboBox1.DataSource = consoleGroupNumbers;
+                GroupSence.DataSource = sceneGroupNumbers;
+                goToSence.DataSource = sceneNumbers;
+                comboBox4.DataSource = parameterGroupNumbers;
 
                 try
                 {
