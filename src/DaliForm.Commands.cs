@@ -138,9 +138,6 @@ namespace GenericHid
             byte daliAddrByte;              //存储地址字节
             byte daliCmdByte;             //存储命令或数据字节
 
-            byte ReceiveStatus;             //存储接收到的信息
-            byte Response;
-
             int index = comboBoxDaliCmds.SelectedIndex;
 
             textBoxDaliCommandsSendDec.Text = "";
@@ -610,7 +607,7 @@ namespace GenericHid
             // seconds. With 3, scenes go out on ticks 1, 4 and 7. With 0 the count never returns
             // to 0, so only the first scene is sent.
             timeInterval++;
-            if ((decimal)timeInterval == sceneChangeTime.Value)
+            if (timeInterval == sceneChangeTime.Value)
                 timeInterval = 0;
         }
 
