@@ -74,15 +74,15 @@ namespace GenericHid
                         case 0:
                             textBoxDaliCommandsResponse.Text = "No Data Available";
                             break;
-                        case 1:
+                        case RESP_DALI_TIMEOUT:
                             textBoxDaliCommandsResponse.Text = "No Answer";
                             break;
-                        case 2:
+                        case RESP_DALI_BACKWARD_FRAME_RECEIVED:
                             textBoxDaliCommandsResponse.Text = "OK";
                             textBoxDaliCommandsResponseDec.Text = Response.ToString();
                             textBoxDaliCommandsResponseHex.Text = Response.ToString("X2");
                             break;
-                        case 3:
+                        case (byte)TsysDALIFlag.dlFramingErr:
                             textBoxDaliCommandsResponse.Text = "Invalid Answer";
                             break;
                         default:
@@ -414,7 +414,7 @@ namespace GenericHid
                 // Status 2 is an answer, as in UISendDaliData. Any other status leaves the old LED
                 // gray and shows no message.
                 WriteToDali_ReturnResponse((byte)(((int)modifyAddr.Value << 1) | 1), 0x91, out Response, out ReceiveStatus);
-                if (2 == ReceiveStatus)
+                if (RESP_DALI_BACKWARD_FRAME_RECEIVED == ReceiveStatus)
                 {
                     if (scanDetectFg)
                         oneLedStatus((byte)modifyAddr.Value, Color.Green, true);
@@ -449,12 +449,12 @@ namespace GenericHid
                 WriteToDali_ReturnResponse((byte)((lastNum << 1) | 1), 0x91, out Response, out ReceiveStatus);
                 // Status 1 (no answer) means the address is gone, and status 2 means the device
                 // still answers. Status 0 or 3 shows nothing.
-                if (1 == ReceiveStatus)
+                if (RESP_DALI_TIMEOUT == ReceiveStatus)
                 {
                     oneLedStatus(lastNum, Color.Gray, false);
                     MessageBox.Show("Address deleted successfully!");
                 }
-                else if (2 == ReceiveStatus)
+                else if (RESP_DALI_BACKWARD_FRAME_RECEIVED == ReceiveStatus)
                 {
                     MessageBox.Show("Address deleted failed!");
                 }
@@ -632,17 +632,17 @@ namespace GenericHid
         /// </summary>
         private void radioButton1_CheckedChanged(object sender, EventArgs e)
         {
-            curve = 0;
+            curve = LINECURVE;
         }
 
         private void radioButton2_CheckedChanged(object sender, EventArgs e)
         {
-            curve = 1;
+            curve = LOGCURVE;
         }
 
         private void radioButton3_CheckedChanged(object sender, EventArgs e)
         {
-            curve = 2;
+            curve = EXPCURVE;
         }
 
         private void button12_Click(object sender, EventArgs e)
@@ -685,13 +685,13 @@ namespace GenericHid
             byte level = 192;
             switch (curve)
             {
-                case 0:
+                case LINECURVE:
                     level = 192;
                     break;
-                case 1:
+                case LOGCURVE:
                     level = 244;
                     break;
-                case 2:
+                case EXPCURVE:
                     level = 51;
                     break;
             }
@@ -727,13 +727,13 @@ namespace GenericHid
             byte level = 127;
             switch (curve)
             {
-                case 0:
+                case LINECURVE:
                     level = 127;
                     break;
-                case 1:
+                case LOGCURVE:
                     level = 229;
                     break;
-                case 2:
+                case EXPCURVE:
                     level = 26;
                     break;
             }
@@ -769,13 +769,13 @@ namespace GenericHid
             byte level = 64;
             switch (curve)
             {
-                case 0:
+                case LINECURVE:
                     level = 64;
                     break;
-                case 1:
+                case LOGCURVE:
                     level = 204;
                     break;
-                case 2:
+                case EXPCURVE:
                     level = 11;
                     break;
             }
@@ -845,12 +845,12 @@ namespace GenericHid
             byte level = 0;
             switch (curve)
             {
-                case 0:
+                case LINECURVE:
                     // Linear: 50 % gives 255*50/100 = 127. 100 % would give 255 and is capped at
                     // 254, because 255 as a DALI level means "no change".
                     level = (byte)Math.Min(254, 255 * percent / 100);
                     break;
-                case 1:
+                case LOGCURVE:
                     // Log10(0) is negative infinity, so 0 % maps straight to level 0.
                     if (0 == percent)
                     {
@@ -863,7 +863,7 @@ namespace GenericHid
                         level = (byte)(1.0 + 253.0 * (1.0 + Math.Log10(percent)) / 3.0);
                     }
                     break;
-                case 2:
+                case EXPCURVE:
                     // 100 % would need log10(0), so it is pinned to 254.
                     if (100 == percent)
                     {

@@ -1335,15 +1335,15 @@ namespace GenericHid
                 WriteToDali_ReturnResponse(Convert.ToByte(Address_ARC1 | 0x01), 0xA0, out DaliResponse, out DaliResponseStatus);
                 // Only status 0x02 is taken as a valid reply. Any other status, including 0 after
                 // the 300 ms limit, leaves the previous level unchanged.
-                if (DaliResponseStatus == 0x02)
+                if (DaliResponseStatus == RESP_DALI_BACKWARD_FRAME_RECEIVED)
                     Value_ARC1 = DaliResponse;
 
                 WriteToDali_ReturnResponse(Convert.ToByte(Address_ARC2 | 0x01), 0xA0, out DaliResponse, out DaliResponseStatus);
-                if (DaliResponseStatus == 0x02)
+                if (DaliResponseStatus == RESP_DALI_BACKWARD_FRAME_RECEIVED)
                     Value_ARC2 = DaliResponse;
 
                 WriteToDali_ReturnResponse(Convert.ToByte(Address_ARC3 | 0x01), 0xA0, out DaliResponse, out DaliResponseStatus);
-                if (DaliResponseStatus == 0x02)
+                if (DaliResponseStatus == RESP_DALI_BACKWARD_FRAME_RECEIVED)
                     Value_ARC3 = DaliResponse;
 
                 update_ARC_Levels();

@@ -359,7 +359,7 @@ namespace GenericHid
                     textBox39.Text = "";
                     noAnswerFg = true;
                 }
-                WriteToDali_ReturnResponse(Convert.ToByte(((Int16)numericUpDown2.Value << 1) | mask), 144, out resRead, out flagRead);
+                WriteToDali_ReturnResponse(Convert.ToByte(((Int16)numericUpDown2.Value << 1) | mask), DALI_QUERY_STATUS, out resRead, out flagRead);
                 if (flagRead == (byte)TsysDALIFlag.dlDataFinish)
                 {
                     textBox41.Text = string.Format("0X{0:X2}", resRead);
@@ -370,7 +370,7 @@ namespace GenericHid
                     textBox41.Text = "";
                     noAnswerFg = true;
                 }
-                WriteToDali_ReturnResponse(Convert.ToByte(((Int16)numericUpDown2.Value << 1) | mask), 151, out resRead, out flagRead);
+                WriteToDali_ReturnResponse(Convert.ToByte(((Int16)numericUpDown2.Value << 1) | mask), DALI_QUERY_VERSION_NUMBER, out resRead, out flagRead);
                 if (flagRead == (byte)TsysDALIFlag.dlDataFinish)
                 {
                     textBox40.Text = string.Format("0X{0:X2}", resRead);
@@ -381,7 +381,7 @@ namespace GenericHid
                     textBox40.Text = "";
                     noAnswerFg = true;
                 }
-                WriteToDali_ReturnResponse(Convert.ToByte(((Int16)numericUpDown2.Value << 1) | mask), 153, out resRead, out flagRead);
+                WriteToDali_ReturnResponse(Convert.ToByte(((Int16)numericUpDown2.Value << 1) | mask), DALI_QUERY_DEVICE_TYPE, out resRead, out flagRead);
                 if (flagRead == (byte)TsysDALIFlag.dlDataFinish)
                 {
                     textBox42.Text = string.Format("0X{0:X2}", resRead);
@@ -624,7 +624,7 @@ namespace GenericHid
                 deleteAddr.Enabled = true;
                 Query.Enabled = true;
                 // ledNum must be at most 127, or Convert.ToByte throws OverflowException.
-                WriteToDali_ReturnResponse(Convert.ToByte((ledNum << 1) | mask), 151, out resRead, out flagRead);
+                WriteToDali_ReturnResponse(Convert.ToByte((ledNum << 1) | mask), DALI_QUERY_VERSION_NUMBER, out resRead, out flagRead);
 
                 // Flags other than data or no answer leave the field's previous text unchanged.
                 if (flagRead == (byte)TsysDALIFlag.dlDataFinish)
@@ -635,7 +635,7 @@ namespace GenericHid
                 {
                     Q_version.Text = "not connected";
                 }
-                WriteToDali_ReturnResponse(Convert.ToByte((ledNum << 1) | mask), 153, out resRead, out flagRead);
+                WriteToDali_ReturnResponse(Convert.ToByte((ledNum << 1) | mask), DALI_QUERY_DEVICE_TYPE, out resRead, out flagRead);
                 if (flagRead == (byte)TsysDALIFlag.dlDataFinish)
                 {
                     Q_devType.Text = string.Format("{0:x2}", resRead);
