@@ -8,7 +8,7 @@ using Xunit;
 namespace DaliForm.Tests
 {
     /// <summary>
-    /// The DALI ARC and DALI Cmd tabs: jobs 20 to 24, and the window's scaling (job 26).
+    /// The DALI ARC and DALI Cmd tabs, and the window's scaling.
     /// </summary>
     public class ArcCmdTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace DaliForm.Tests
 {
     /// <summary>
-    /// The Control tab: jobs 3 to 13.
+    /// The Control tab.
     /// </summary>
     public class ControlTabTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace DaliForm.Tests
 {
     /// <summary>
-    /// The Group, Scenes and Parameters tabs: jobs 14 to 19.
+    /// The Group, Scenes and Parameters tabs.
     /// </summary>
     public class GroupSceneParameterTests
     {

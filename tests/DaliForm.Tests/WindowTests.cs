@@ -6,7 +6,7 @@ using Xunit;
 namespace DaliForm.Tests
 {
     /// <summary>
-    /// Job 1 (start), 2 (master unplugged / plugged in) and 25 (Help, About).
+    /// The start, the master unplugged and plugged in again, and Help, About.
     /// </summary>
     public class WindowTests
     {
